@@ -1,0 +1,315 @@
+using System;
+using System.Collections.Generic;
+using System.IO.Packaging;
+using System.Data;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Spreadsheet;
+using System.IO;
+using System.Xml;
+using D = DocumentFormat.OpenXml.Drawing;
+using Xdr = DocumentFormat.OpenXml.Drawing.Spreadsheet;
+using Microsoft.Win32;
+using System.Linq;
+
+namespace Norvano.GARMETRO.DocumentGenerator
+{
+    public partial class Spreadsheet : IDisposable
+    {
+        /// <summary>
+        /// Writes fixed author and timestamp values, so every generated workbook carries the same
+        /// metadata regardless of when it is built.
+        /// </summary>
+        private void SetPackageProperties(OpenXmlPackage document)
+        {
+            document.PackageProperties.Creator = "Alex Sample";
+            // RoundtripKind keeps the trailing Z, so the value stays a UTC DateTime rather than
+            // being shifted to local time.
+            document.PackageProperties.Created = System.Xml.XmlConvert.ToDateTime("2018-03-02T05:01:25Z", System.Xml.XmlDateTimeSerializationMode.RoundtripKind);
+            document.PackageProperties.Modified = System.Xml.XmlConvert.ToDateTime("2018-03-02T09:32:00Z", System.Xml.XmlDateTimeSerializationMode.RoundtripKind);
+            document.PackageProperties.LastModifiedBy = "Alex Sample";
+        }
+
+        /// <summary>
+        /// Throws FormatException if the text is not valid base64. The caller owns the returned
+        /// stream and should dispose it.
+        /// </summary>
+        private System.IO.Stream GetBinaryDataStream(string base64String)
+        {
+            return new System.IO.MemoryStream(System.Convert.FromBase64String(base64String));
+        }
+
+        /// <summary>
+        /// Builds the header tree and assigns sheet column numbers to its leaves. For example, with
+        /// StartingColumn 2 and three leaf headers, the leaves get columns 2, 3 and 4, and
+        /// ColsCount is set to 3.
+        /// </summary>
+        private List<ColumnList> GetColumnListByDataTable(DataTable dt,ref uint ColsCount)
+        {
+            List<ColumnList> ls = GetTopLevelRows(dt).Select(row => CreateItem(dt, row)).ToList();
+            uint sr = 0;
+            // The count starts one before the first column because updateRange increments before
+            // assigning. This makes the first leaf land exactly on StartingColumn.
+            sr = mySheetView.StartingColumn - 1; 
+            updateRange(ls,ref sr);
+            // At this point sr holds the last leaf column, so subtracting 1 gives the number of
+            // leaves when StartingColumn is 2.
+            ColsCount = sr - 1;
+            return ls;
+        }
+
+        /// <summary>
+        /// Recurses through ParentId links, so the rows must form a tree; a cycle would recurse
+        /// without end. The SeqNo column must be Int64 and VisibleLength must be decimal, or
+        /// Field&lt;T&gt; throws; a DBNull in either also throws.
+        /// </summary>
+        private ColumnList CreateItem(DataTable dataTable, DataRow row)
+        {
+            string id = row.Field<string>("ColId");
+            List<ColumnList> lst = GetChildren(dataTable, id).Select(r => CreateItem(dataTable, r)).ToList();
+            return new ColumnList
+            {
+                SeqNo = (int)row.Field<long>("SeqNo"),
+                ColName = row.Field<string>("ColName"),
+                ColDesc = row.Field<string>("ColDesc"),
+                ColType = row.Field<string>("ColType"),
+                ColNature = row.Field<string>("ColNature"),
+                VisibleLength = Convert.ToDouble(row.Field<decimal>("VisibleLength")),
+                ChildColumns = lst
+            };
+        }
+
+        /// <summary>
+        /// Scans every row on each call, so building the whole tree costs rows × rows comparisons.
+        /// </summary>
+        IEnumerable<DataRow> GetChildren(DataTable dataTable, string parentId)
+        {
+            return dataTable.Rows.Cast<DataRow>().Where(row => row.Field<string>("ParentId") == parentId);
+        }
+
+        IEnumerable<DataRow> GetTopLevelRows(DataTable dataTable)
+        {
+            // Only rows whose ParentId equals the empty string count as roots; a null ParentId
+            // matches neither this nor any parent.
+            return dataTable.Rows.Cast<DataRow>().Where(row => row.Field<string>("ParentId") == "");
+        }
+
+
+        /// <summary>
+        /// Assigns columns depth-first, left to right, so leaves get consecutive numbers in tree
+        /// order. Leaves are also appended to ColList in that same order.
+        /// </summary>
+        private void updateRange(List<ColumnList> cls,ref uint sr)
+        {
+            foreach (ColumnList lst in cls)
+            {
+                // Children must be ranged before the parent, because the parent's span is copied
+                // from its first and last child.
+                updateRange(lst.ChildColumns,ref sr);
+                if (lst.ChildColumns.Count > 0)
+                {
+                    // A parent spans from its first child's start to its last child's end. For
+                    // example, children on columns 3–4 and 5 give the parent 3–5.
+                    lst.StrRange = lst.ChildColumns.First().StrRange;
+                    lst.EndRange = lst.ChildColumns.Last().EndRange;
+                }
+                else
+                {
+                    // A node with an empty ChildColumns list is treated as a leaf and takes the
+                    // next column. ChildColumns must not be null here.
+                    ColList.Add(lst);
+                    sr += 1;
+                    lst.StrRange = sr;
+                    lst.EndRange = sr; 
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Level is the depth of the caller, and nodes built here are tagged Level + 1. sr is
+        /// shared across the recursion and advances once per leaf element.
+        /// </summary>
+        private List<ColumnList> GetColumnListByXML(XmlNodeList childNodes,ref uint sr,int Level)
+        {
+            int nxtlevel = Level+1;
+            List<ColumnList> lst = new List<ColumnList>();
+            List<ColumnList> lst2 = new List<ColumnList>();
+            foreach (XmlNode node in childNodes)
+            {
+                if (node.HasChildNodes)
+                {
+                    lst2 = GetColumnListByXML(node.ChildNodes, ref sr,nxtlevel);
+                }
+                else
+                {
+                    // Only childless nodes advance the column counter; nodes with children inherit
+                    // the counter as left by their last descendant.
+                    sr += 1;
+                }
+                // Nodes without attributes, such as text nodes, add no header, even though a
+                // childless one has already advanced sr.
+                if (node.Attributes != null)
+                {
+                    XmlAttributeCollection attrc = node.Attributes;
+                    lst.Add(new ColumnList()
+                    {
+                        SeqNo = int.Parse(attrc["sn"].Value.ToString()),
+                        ColName = attrc["cn"].Value.ToString(),
+                        ColDesc = attrc["cd"].Value.ToString(),
+                        ColType = attrc["ct"].Value.ToString(),
+                        ColNature = attrc["cnt"].Value.ToString(),
+                        StrRange = sr,
+                        EndRange = sr,
+                        ChildColumns = lst2,
+                        Level = nxtlevel
+                    });
+                }
+            }
+            return lst;
+        }
+
+        private class MySheet
+        {
+            public string RptCode { get; internal set; }
+            public int SheetId { get; internal set; }
+            public string SheetName { get; internal set; }
+        }
+
+        /// <summary> Transfer input parameters</summary>
+        public class Input
+        {
+            public string ConString { get; set; }
+            public string DocNo { get; set; }
+            public DateTime DueDate { get; set; }
+            public string FileName { get; set; }
+            public string FilePath { get; set; }
+            public int OUInstance { get; set; }
+            public string OUName { get; internal set; }
+            public string RptType { get; set; }
+            public string RunNo { get; set; }
+            public string SrcComp { get; set; }
+            public string BatchId { get; set; }
+            public string UserId { get; set; }
+            public string LogFile { get; set; }
+        }
+
+        private class ColumnList
+        {
+            internal List<ColumnList> ChildColumns;
+
+            public int SeqNo { get; internal set; }
+            public string ColName { get; internal set; }
+            public string ColDesc { get; internal set; }
+            public string ColType { get; internal set; }
+            public string ColNature { get; internal set; }
+            public uint StrRange { get; internal set; }
+            public uint EndRange { get; internal set; }
+            public int Level { get; internal set; }
+            public DoubleValue VisibleLength { get; internal set; }
+        }
+
+        public class MySheetView
+        {
+            /// <summary>
+            /// StartingRow and StartingColumn are 1-based, so the default of 2 places the layout
+            /// starting at cell B2.
+            /// </summary>
+            public UInt32Value StartingRow { get; internal set; } = 2;
+            public UInt32Value StartingColumn { get; internal set; } = 2;
+            [DocumentFormat.OpenXml.SchemaAttr(0, "colorId")]
+            public UInt32Value ColorId { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "defaultGridColor")]
+            public BooleanValue DefaultGridColor { get; set; }
+            public Pane Pane { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "rightToLeft")]
+            public BooleanValue RightToLeft { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showFormulas")]
+            public BooleanValue ShowFormulas { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showGridLines")]
+            public BooleanValue ShowGridLines { get; set; } = false;
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showOutlineSymbols")]
+            public BooleanValue ShowOutlineSymbols { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showRowColHeaders")]
+            public BooleanValue ShowRowColHeaders { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showRuler")]
+            public BooleanValue ShowRuler { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showWhiteSpace")]
+            public BooleanValue ShowWhiteSpace { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showZeros")]
+            public BooleanValue ShowZeros { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "tabSelected")]
+            public BooleanValue TabSelected { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "topLeftCell")]
+            public StringValue TopLeftCell { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "view")]
+            public EnumValue<SheetViewValues> View { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "windowProtection")]
+            public BooleanValue WindowProtection { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "workbookViewId")]
+            public UInt32Value WorkbookViewId { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "zoomScale")]
+            public UInt32Value ZoomScale { get; set; } = 85;
+            [DocumentFormat.OpenXml.SchemaAttr(0, "zoomScaleNormal")]
+            public UInt32Value ZoomScaleNormal { get; set; } = 85;
+            [DocumentFormat.OpenXml.SchemaAttr(0, "zoomScaleSheetLayoutView")]
+            public UInt32Value ZoomScaleSheetLayoutView { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "zoomScalePageLayoutView")]
+            public UInt32Value ZoomScalePageLayoutView { get; set; } = 0;
+        }
+
+        public class MyWorkBookView
+        {
+            public UInt32Value ActiveTab { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "autoFilterDateGrouping")]
+            public BooleanValue AutoFilterDateGrouping { get; set; }
+            public ExtensionList ExtensionList { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "firstSheet")]
+            public UInt32Value FirstSheet { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "minimized")]
+            public BooleanValue Minimized { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showHorizontalScroll")]
+            public BooleanValue ShowHorizontalScroll { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showSheetTabs")]
+            public BooleanValue ShowSheetTabs { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "showVerticalScroll")]
+            public BooleanValue ShowVerticalScroll { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "tabRatio")]
+            public UInt32Value TabRatio { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "visibility")]
+            public EnumValue<VisibilityValues> Visibility { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "windowHeight")]
+            public UInt32Value WindowHeight { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "windowWidth")]
+            public UInt32Value WindowWidth { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "xWindow")]
+            public Int32Value XWindow { get; set; }
+            [DocumentFormat.OpenXml.SchemaAttr(0, "yWindow")]
+            public Int32Value YWindow { get; set; }
+        }
+
+
+        public class MyDocumentSetting
+        {
+            public string DocumentStyle { get; set; }
+        }
+
+        #region IDisposable Support
+        /// <summary>
+        /// Only sets the flag, so repeated calls do nothing further.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (!disposedValue)
+            {
+
+                disposedValue = true;
+            }
+        }
+        public void Dispose()
+        {
+            Dispose(true);
+        }
+        #endregion
+    }
+}
