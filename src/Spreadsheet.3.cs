@@ -11,11 +11,171 @@ using D = DocumentFormat.OpenXml.Drawing;
 using Xdr = DocumentFormat.OpenXml.Drawing.Spreadsheet;
 using Microsoft.Win32;
 using System.Linq;
+using System.Globalization;
+using Npgsql;
 
 namespace Norvano.GARMETRO.DocumentGenerator
 {
     public partial class Spreadsheet : IDisposable
     {
+        private MySheetView mySheetView = new MySheetView();
+        private MyWorkBookView myWorkBookView = new MyWorkBookView();
+        /// <summary>The leaf columns of the sheet being written, filled by updateRange.</summary>
+        private List<ColumnList> ColList = new List<ColumnList>();
+        private bool disposedValue;
+
+        /// <summary>
+        /// Writes the workbook of input.RptType to Path.Combine(FilePath, FileName): one sheet per
+        /// RptSheet row in SheetId order, each with its title, column header and the rows that the
+        /// report function named by its RptCode returns for the input.
+        /// </summary>
+        public void CreatePackage(Input input)
+        {
+            using (NpgsqlConnection con = new NpgsqlConnection(input.ConString))
+            {
+                con.Open();
+                List<MySheet> sheets = new List<MySheet>();
+                using (NpgsqlCommand cmd = new NpgsqlCommand("select RptCode, SheetId, SheetName from RptSheet where RptType = @RptType order by SheetId", con))
+                {
+                    cmd.Parameters.AddWithValue("RptType", input.RptType);
+                    using (NpgsqlDataReader reader = cmd.ExecuteReader())
+                        while (reader.Read())
+                            sheets.Add(new MySheet { RptCode = reader.GetString(0), SheetId = reader.GetInt32(1), SheetName = reader.GetString(2) });
+                }
+                using (SpreadsheetDocument document = SpreadsheetDocument.Create(Path.Combine(input.FilePath, input.FileName), SpreadsheetDocumentType.Workbook))
+                {
+                    WorkbookPart workbookPart = document.AddWorkbookPart();
+                    Sheets sheetList = new Sheets();
+                    workbookPart.Workbook = new Workbook(new BookViews(CopyValues(myWorkBookView, new WorkbookView())), sheetList);
+                    GenerateWorkbookStylesPart1Content(workbookPart.AddNewPart<WorkbookStylesPart>());
+                    GenerateThemePart1Content(workbookPart.AddNewPart<ThemePart>());
+                    SetPackageProperties(document);
+                    foreach (MySheet sheet in sheets)
+                    {
+                        WorksheetPart worksheetPart = workbookPart.AddNewPart<WorksheetPart>();
+                        WriteSheet(con, input, sheet, worksheetPart);
+                        sheetList.Append(new Sheet { Name = sheet.SheetName, SheetId = (uint)sheet.SheetId, Id = workbookPart.GetIdOfPart(worksheetPart) });
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes the title row, the column header and one row per row of the report function,
+        /// starting at StartingRow and StartingColumn.
+        /// </summary>
+        private void WriteSheet(NpgsqlConnection con, Input input, MySheet sheet, WorksheetPart worksheetPart)
+        {
+            DataTable dt = new DataTable();
+            using (NpgsqlCommand cmd = new NpgsqlCommand("select ColId, ParentId, SeqNo, ColName, ColDesc, ColType, ColNature, VisibleLength from RptColumn where RptCode = @RptCode order by SeqNo", con))
+            {
+                cmd.Parameters.AddWithValue("RptCode", sheet.RptCode);
+                using (NpgsqlDataReader reader = cmd.ExecuteReader())
+                    dt.Load(reader);
+            }
+            uint ColsCount = 0;
+            ColList.Clear();
+            List<ColumnList> columns = GetColumnListByDataTable(dt, ref ColsCount);
+            uint firstCol = mySheetView.StartingColumn, lastCol = firstCol + ColsCount - 1, row = mySheetView.StartingRow;
+
+            SheetData sheetData = new SheetData(TextRow(row++, firstCol, lastCol, sheet.SheetName, 8U, 9U));
+            uint depth = (uint)Depth(columns);
+            SortedDictionary<(uint, uint), Cell> headerCells = new SortedDictionary<(uint, uint), Cell>();
+            MergeCells mergeCells = new MergeCells();
+            AddHeader(columns, row, row + depth - 1, lastCol, headerCells, mergeCells);
+            foreach (IGrouping<uint, KeyValuePair<(uint, uint), Cell>> cells in headerCells.GroupBy(c => c.Key.Item1))
+                sheetData.Append(new Row(cells.Select(c => c.Value)) { RowIndex = cells.Key });
+            row += depth;
+
+            using (NpgsqlCommand cmd = new NpgsqlCommand($"select * from {sheet.RptCode}($1, $2, $3, $4, $5, $6, $7)", con))
+            {
+                foreach (object value in new object[] { input.OUInstance, input.DocNo, input.DueDate, input.RunNo, input.SrcComp, input.BatchId, input.UserId })
+                    cmd.Parameters.Add(new NpgsqlParameter { Value = value ?? DBNull.Value });
+                using (NpgsqlDataReader reader = cmd.ExecuteReader())
+                    for (; reader.Read(); row++)
+                        sheetData.Append(new Row(ColList.Select(leaf => leaf.ColType == "N"
+                            ? NewCell(row, leaf.StrRange, leaf.StrRange == firstCol ? 14U : 13U, reader[leaf.ColName], CellValues.Number)
+                            : NewCell(row, leaf.StrRange, leaf.StrRange == lastCol ? 4U : 3U, reader[leaf.ColName]))) { RowIndex = row });
+            }
+
+            Worksheet worksheet = new Worksheet(new SheetViews(CopyValues(mySheetView, new SheetView { WorkbookViewId = 0U })));
+            Columns widths = new Columns(ColList.Where(leaf => leaf.VisibleLength != null).Select(leaf => new Column { Min = leaf.StrRange, Max = leaf.StrRange, Width = leaf.VisibleLength, CustomWidth = true }));
+            if (widths.HasChildren)
+                worksheet.Append(widths);
+            worksheet.Append(sheetData);
+            if (mergeCells.HasChildren)
+                worksheet.Append(mergeCells);
+            worksheetPart.Worksheet = worksheet;
+        }
+
+        /// <summary>
+        /// Adds the header cells of the nodes at row and of their children on the rows below. A
+        /// node is merged across its columns, and a leaf above lastRow down to lastRow. Group cells
+        /// take cell format 10, leaf cells 11, and the last column 12.
+        /// </summary>
+        private void AddHeader(List<ColumnList> nodes, uint row, uint lastRow, uint lastCol, SortedDictionary<(uint, uint), Cell> cells, MergeCells mergeCells)
+        {
+            foreach (ColumnList node in nodes)
+            {
+                bool leaf = node.ChildColumns.Count == 0;
+                uint endRow = leaf ? lastRow : row;
+                for (uint r = row; r <= endRow; r++)
+                    for (uint col = node.StrRange; col <= node.EndRange; col++)
+                        cells[(r, col)] = NewCell(r, col, col == lastCol ? 12U : leaf ? 11U : 10U, r == row && col == node.StrRange ? node.ColDesc : null);
+                if (node.EndRange > node.StrRange || endRow > row)
+                    mergeCells.Append(new MergeCell { Reference = CellReference(row, node.StrRange) + ":" + CellReference(endRow, node.EndRange) });
+                AddHeader(node.ChildColumns, row + 1, lastRow, lastCol, cells, mergeCells);
+            }
+        }
+
+        private static int Depth(List<ColumnList> nodes)
+        {
+            return nodes.Count == 0 ? 0 : 1 + nodes.Max(node => Depth(node.ChildColumns));
+        }
+
+        /// <summary>A row of cells from firstCol to lastCol, with text in the first.</summary>
+        private static Row TextRow(uint row, uint firstCol, uint lastCol, string text, uint style, uint lastStyle)
+        {
+            Row result = new Row { RowIndex = row };
+            for (uint col = firstCol; col <= lastCol; col++)
+                result.Append(NewCell(row, col, col == lastCol ? lastStyle : style, col == firstCol ? text : null));
+            return result;
+        }
+
+        /// <summary>A cell with the given cell format; a null or DBNull value leaves it empty.</summary>
+        private static Cell NewCell(uint row, uint col, uint style, object value, CellValues type = CellValues.String)
+        {
+            Cell cell = new Cell { CellReference = CellReference(row, col), StyleIndex = style };
+            if (value != null && value != DBNull.Value)
+            {
+                cell.DataType = type;
+                cell.CellValue = new CellValue(Convert.ToString(value, CultureInfo.InvariantCulture));
+            }
+            return cell;
+        }
+
+        /// <summary>The A1 reference of a 1-based row and column, such as B2 for (2, 2).</summary>
+        private static string CellReference(uint row, uint col)
+        {
+            string name = "";
+            for (; col > 0; col = (col - 1) / 26)
+                name = (char)('A' + (col - 1) % 26) + name;
+            return name + row;
+        }
+
+        /// <summary>Copies each property of source that is set to the property of the same name on target.</summary>
+        private static T CopyValues<T>(object source, T target)
+        {
+            foreach (System.Reflection.PropertyInfo property in source.GetType().GetProperties())
+            {
+                object value = property.GetValue(source);
+                System.Reflection.PropertyInfo targetProperty = typeof(T).GetProperty(property.Name);
+                if (value != null && targetProperty != null)
+                    targetProperty.SetValue(target, value);
+            }
+            return target;
+        }
+
         /// <summary>
         /// Writes fixed author and timestamp values, so every generated workbook carries the same
         /// metadata regardless of when it is built.
@@ -255,7 +415,7 @@ namespace Norvano.GARMETRO.DocumentGenerator
             [DocumentFormat.OpenXml.SchemaAttr(0, "zoomScaleSheetLayoutView")]
             public UInt32Value ZoomScaleSheetLayoutView { get; set; }
             [DocumentFormat.OpenXml.SchemaAttr(0, "zoomScalePageLayoutView")]
-            public UInt32Value ZoomScalePageLayoutView { get; set; } = 0;
+            public UInt32Value ZoomScalePageLayoutView { get; set; }
         }
 
         public class MyWorkBookView

@@ -1,0 +1,28 @@
+-- Tables that Spreadsheet.CreatePackage reads.
+-- Each RptCode names a function that takes (OUInstance int, DocNo text, DueDate timestamp,
+-- RunNo text, SrcComp text, BatchId text, UserId text) and returns one row per report line,
+-- with a column named by each RptColumn.ColName of that RptCode.
+
+-- The sheets of a report type, written in SheetId order.
+create table if not exists RptSheet (
+    RptType text not null,
+    RptCode text not null,
+    SheetId int not null,
+    SheetName text not null,
+    primary key (RptType, SheetId)
+);
+
+-- The column header of a sheet: a tree through ParentId ('' on a top-level column), in SeqNo
+-- order. ColType 'N' writes the values as numbers; VisibleLength is the column width.
+create table if not exists RptColumn (
+    RptCode text not null,
+    ColId text not null,
+    ParentId text not null default '',
+    SeqNo bigint not null,
+    ColName text not null,
+    ColDesc text not null,
+    ColType text not null default 'T',
+    ColNature text not null default '',
+    VisibleLength numeric not null default 12,
+    primary key (RptCode, ColId)
+);

@@ -1,0 +1,26 @@
+-- A small report type SAMPLE of two sheets: "Sales" with a two-level header and "Stock".
+-- Load it with: PGPASSWORD=garmetro psql -h 127.0.0.1 -U garmetro -d garmetro -f example/sample.sql
+delete from RptSheet where RptType = 'SAMPLE';
+delete from RptColumn where RptCode in ('sample_sales', 'sample_stock');
+
+insert into RptSheet (RptType, RptCode, SheetId, SheetName) values
+    ('SAMPLE', 'sample_sales', 1, 'Sales'),
+    ('SAMPLE', 'sample_stock', 2, 'Stock');
+
+insert into RptColumn (RptCode, ColId, ParentId, SeqNo, ColName, ColDesc, ColType, VisibleLength) values
+    ('sample_sales', 'item', '', 1, 'ItemCode', 'Item', 'T', 14),
+    ('sample_sales', 'sold', '', 2, '', 'Sold', 'T', 12),
+    ('sample_sales', 'qty', 'sold', 3, 'Qty', 'Quantity', 'N', 12),
+    ('sample_sales', 'amount', 'sold', 4, 'Amount', 'Amount', 'N', 16),
+    ('sample_stock', 'item', '', 1, 'ItemCode', 'Item', 'T', 14),
+    ('sample_stock', 'onhand', '', 2, 'OnHand', 'On hand', 'N', 12);
+
+create or replace function sample_sales(OUInstance int, DocNo text, DueDate timestamp, RunNo text, SrcComp text, BatchId text, UserId text)
+returns table (ItemCode text, Qty numeric, Amount numeric) language sql as $$
+    values ('A-100', 3, 1234.50), ('B-200', 1, 99.99), ('C-300', 12, 0)
+$$;
+
+create or replace function sample_stock(OUInstance int, DocNo text, DueDate timestamp, RunNo text, SrcComp text, BatchId text, UserId text)
+returns table (ItemCode text, OnHand numeric) language sql as $$
+    values ('A-100', 40), ('B-200', 7)
+$$;

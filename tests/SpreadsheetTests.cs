@@ -1,0 +1,120 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using DocumentFormat.OpenXml.Packaging;
+using DocumentFormat.OpenXml.Spreadsheet;
+using DocumentFormat.OpenXml.Validation;
+using Npgsql;
+using Xunit;
+
+namespace Norvano.GARMETRO.DocumentGenerator.Tests
+{
+    /// <summary>
+    /// Runs CreatePackage against the database that db/start.sh starts; GARMETRO_DB overrides the
+    /// connection string.
+    /// </summary>
+    public class SpreadsheetTests
+    {
+        private static readonly string ConString = Environment.GetEnvironmentVariable("GARMETRO_DB")
+            ?? "Host=127.0.0.1;Username=garmetro;Password=garmetro;Database=garmetro";
+
+        private const string Args = "(OUInstance int, DocNo text, DueDate timestamp, RunNo text, SrcComp text, BatchId text, UserId text)";
+
+        private static void Execute(string sql)
+        {
+            using (NpgsqlConnection con = new NpgsqlConnection(ConString))
+            {
+                con.Open();
+                using (NpgsqlCommand cmd = new NpgsqlCommand(sql, con))
+                    cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static SpreadsheetDocument CreatePackage(Spreadsheet.Input input)
+        {
+            input.ConString = ConString;
+            input.FilePath = Path.GetTempPath();
+            input.FileName = input.RptType + ".xlsx";
+            using (Spreadsheet spreadsheet = new Spreadsheet())
+                spreadsheet.CreatePackage(input);
+            return SpreadsheetDocument.Open(Path.Combine(input.FilePath, input.FileName), false);
+        }
+
+        private static Worksheet Sheet(SpreadsheetDocument document, string name)
+        {
+            WorkbookPart workbookPart = document.WorkbookPart;
+            Sheet sheet = workbookPart.Workbook.Descendants<Sheet>().Single(s => s.Name == name);
+            return ((WorksheetPart)workbookPart.GetPartById(sheet.Id)).Worksheet;
+        }
+
+        private static Dictionary<string, Cell> Cells(Worksheet worksheet)
+        {
+            return worksheet.Descendants<Cell>().ToDictionary(c => c.CellReference.Value);
+        }
+
+        private static void AssertCell(Dictionary<string, Cell> cells, string reference, string text, uint style)
+        {
+            Assert.Equal(text, cells[reference].CellValue?.Text);
+            Assert.Equal(style, cells[reference].StyleIndex.Value);
+        }
+
+        private static string[] Merges(Worksheet worksheet)
+        {
+            return worksheet.Descendants<MergeCell>().Select(m => m.Reference.Value).OrderBy(r => r).ToArray();
+        }
+
+        [Fact]
+        public void WritesSheetsHeaderAndDetailRows()
+        {
+            Execute($@"
+                delete from RptSheet where RptType = 'TEST_BASIC';
+                delete from RptColumn where RptCode in ('test_sales', 'test_stock');
+                insert into RptSheet (RptType, RptCode, SheetId, SheetName) values
+                    ('TEST_BASIC', 'test_stock', 2, 'Stock'), ('TEST_BASIC', 'test_sales', 1, 'Sales');
+                insert into RptColumn (RptCode, ColId, ParentId, SeqNo, ColName, ColDesc, ColType, VisibleLength) values
+                    ('test_sales', 'item', '', 1, 'ItemCode', 'Item', 'T', 14),
+                    ('test_sales', 'sold', '', 2, '', 'Sold', 'T', 12),
+                    ('test_sales', 'qty', 'sold', 3, 'Qty', 'Quantity', 'N', 10),
+                    ('test_sales', 'amount', 'sold', 4, 'Amount', 'Amount', 'N', 16),
+                    ('test_stock', 'onhand', '', 1, 'OnHand', 'On hand', 'N', 12),
+                    ('test_stock', 'item', '', 2, 'ItemCode', 'Item', 'T', 14);
+                create or replace function test_sales{Args} returns table (ItemCode text, Qty int, Amount numeric)
+                    language sql as $$ values (DocNo, OUInstance, 1234.50), ('B-200', 1, null) $$;
+                create or replace function test_stock{Args} returns table (ItemCode text, OnHand numeric)
+                    language sql as $$ values ('A-100', 40.5) $$;");
+
+            using (SpreadsheetDocument document = CreatePackage(new Spreadsheet.Input { RptType = "TEST_BASIC", OUInstance = 7, DocNo = "A-100" }))
+            {
+                Assert.Equal("", string.Join("\n", new OpenXmlValidator().Validate(document).Select(e => e.Description)));
+                Assert.Equal(new[] { "Sales", "Stock" }, document.WorkbookPart.Workbook.Descendants<Sheet>().Select(s => s.Name.Value));
+
+                Worksheet sales = Sheet(document, "Sales");
+                Dictionary<string, Cell> cells = Cells(sales);
+                AssertCell(cells, "B2", "Sales", 8);
+                AssertCell(cells, "D2", null, 9);
+                AssertCell(cells, "B3", "Item", 11);
+                AssertCell(cells, "C3", "Sold", 10);
+                AssertCell(cells, "D3", null, 12);
+                AssertCell(cells, "C4", "Quantity", 11);
+                AssertCell(cells, "D4", "Amount", 12);
+                Assert.Equal(new[] { "B3:B4", "C3:D3" }, Merges(sales));
+                AssertCell(cells, "B5", "A-100", 3);
+                AssertCell(cells, "C5", "7", 13);
+                AssertCell(cells, "D5", "1234.50", 13);
+                Assert.Equal(CellValues.Number, cells["D5"].DataType.Value);
+                AssertCell(cells, "D6", null, 13);
+                Assert.Equal(new double[] { 14, 10, 16 }, sales.Descendants<Column>().Select(c => c.Width.Value));
+
+                Worksheet stock = Sheet(document, "Stock");
+                cells = Cells(stock);
+                AssertCell(cells, "B3", "On hand", 11);
+                AssertCell(cells, "C3", "Item", 12);
+                AssertCell(cells, "B4", "40.5", 14);
+                AssertCell(cells, "C4", "A-100", 4);
+                Assert.Empty(Merges(stock));
+                Assert.Equal(4U, stock.Descendants<Row>().Last().RowIndex.Value);
+            }
+        }
+    }
+}
