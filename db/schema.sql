@@ -26,3 +26,11 @@ create table if not exists RptColumn (
     VisibleLength numeric not null default 12,
     primary key (RptCode, ColId)
 );
+
+-- The organisation units: OUName heads each sheet, and Logo, base64 PNG data where it is set, is
+-- drawn at the top left.
+create table if not exists OU (
+    OUInstance int primary key,
+    OUName text not null,
+    Logo text
+);

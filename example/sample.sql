@@ -1,7 +1,12 @@
--- A small report type SAMPLE of two sheets: "Sales" with a two-level header and "Stock".
+-- A small report type SAMPLE of two sheets, "Sales" with a two-level header and "Stock", for the
+-- organisation unit 1, which has a small logo.
 -- Load it with: PGPASSWORD=garmetro psql -h 127.0.0.1 -U garmetro -d garmetro -f example/sample.sql
+delete from OU where OUInstance = 1;
 delete from RptSheet where RptType = 'SAMPLE';
 delete from RptColumn where RptCode in ('sample_sales', 'sample_stock');
+
+insert into OU (OUInstance, OUName, Logo) values
+    (1, 'Sample Trading Ltd', 'iVBORw0KGgoAAAANSUhEUgAAACAAAAAQCAIAAAD4YuoOAAAALElEQVR42mOQ96uEo08bTeCIWuIMoxYQtIAWhiKLj1pA2ILRZDqaD0YtqAQAzpO9H1EJHHgAAAAASUVORK5CYII=');
 
 insert into RptSheet (RptType, RptCode, SheetId, SheetName) values
     ('SAMPLE', 'sample_sales', 1, 'Sales'),

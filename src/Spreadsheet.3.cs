@@ -12,6 +12,7 @@ using Xdr = DocumentFormat.OpenXml.Drawing.Spreadsheet;
 using Microsoft.Win32;
 using System.Linq;
 using System.Globalization;
+using System.Buffers.Binary;
 using Npgsql;
 
 namespace Norvano.GARMETRO.DocumentGenerator
@@ -26,14 +27,41 @@ namespace Norvano.GARMETRO.DocumentGenerator
 
         /// <summary>
         /// Writes the workbook of input.RptType to Path.Combine(FilePath, FileName): one sheet per
-        /// RptSheet row in SheetId order, each with its title, column header and the rows that the
-        /// report function named by its RptCode returns for the input.
+        /// RptSheet row in SheetId order, each with the company row and logo of input.OUInstance,
+        /// its title, column header and the rows that the report function named by its RptCode
+        /// returns for the input. Appends the run to input.LogFile where it is set.
         /// </summary>
         public void CreatePackage(Input input)
+        {
+            Log(input, $"Start RptType={input.RptType} OUInstance={input.OUInstance} DocNo={input.DocNo} RunNo={input.RunNo} BatchId={input.BatchId} UserId={input.UserId}");
+            try
+            {
+                WritePackage(input);
+                Log(input, "File written: " + Path.Combine(input.FilePath, input.FileName));
+            }
+            catch (Exception ex)
+            {
+                Log(input, "Error: " + ex.Message);
+                throw;
+            }
+        }
+
+        private void WritePackage(Input input)
         {
             using (NpgsqlConnection con = new NpgsqlConnection(input.ConString))
             {
                 con.Open();
+                string logo = null;
+                using (NpgsqlCommand cmd = new NpgsqlCommand("select OUName, Logo from OU where OUInstance = @OUInstance", con))
+                {
+                    cmd.Parameters.AddWithValue("OUInstance", input.OUInstance);
+                    using (NpgsqlDataReader reader = cmd.ExecuteReader())
+                        if (reader.Read())
+                        {
+                            input.OUName = reader.GetString(0);
+                            logo = reader.IsDBNull(1) ? null : reader.GetString(1);
+                        }
+                }
                 List<MySheet> sheets = new List<MySheet>();
                 using (NpgsqlCommand cmd = new NpgsqlCommand("select RptCode, SheetId, SheetName from RptSheet where RptType = @RptType order by SheetId", con))
                 {
@@ -53,18 +81,25 @@ namespace Norvano.GARMETRO.DocumentGenerator
                     foreach (MySheet sheet in sheets)
                     {
                         WorksheetPart worksheetPart = workbookPart.AddNewPart<WorksheetPart>();
-                        WriteSheet(con, input, sheet, worksheetPart);
+                        WriteSheet(con, input, sheet, worksheetPart, logo);
+                        Log(input, $"Sheet {sheet.SheetName} written");
                         sheetList.Append(new Sheet { Name = sheet.SheetName, SheetId = (uint)sheet.SheetId, Id = workbookPart.GetIdOfPart(worksheetPart) });
                     }
                 }
             }
         }
 
+        private static void Log(Input input, string text)
+        {
+            if (!string.IsNullOrEmpty(input.LogFile))
+                File.AppendAllText(input.LogFile, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ", CultureInfo.InvariantCulture) + text + Environment.NewLine);
+        }
+
         /// <summary>
-        /// Writes the title row, the column header and one row per row of the report function,
-        /// starting at StartingRow and StartingColumn.
+        /// Writes the company row, the title row, the column header and one row per row of the
+        /// report function, starting at StartingRow and StartingColumn, and the logo where it is set.
         /// </summary>
-        private void WriteSheet(NpgsqlConnection con, Input input, MySheet sheet, WorksheetPart worksheetPart)
+        private void WriteSheet(NpgsqlConnection con, Input input, MySheet sheet, WorksheetPart worksheetPart, string logo)
         {
             DataTable dt = new DataTable();
             using (NpgsqlCommand cmd = new NpgsqlCommand("select ColId, ParentId, SeqNo, ColName, ColDesc, ColType, ColNature, VisibleLength from RptColumn where RptCode = @RptCode order by SeqNo", con))
@@ -78,7 +113,7 @@ namespace Norvano.GARMETRO.DocumentGenerator
             List<ColumnList> columns = GetColumnListByDataTable(dt, ref ColsCount);
             uint firstCol = mySheetView.StartingColumn, lastCol = firstCol + ColsCount - 1, row = mySheetView.StartingRow;
 
-            SheetData sheetData = new SheetData(TextRow(row++, firstCol, lastCol, sheet.SheetName, 8U, 9U));
+            SheetData sheetData = new SheetData(TextRow(row++, firstCol, lastCol, input.OUName, 5U, 5U), TextRow(row++, firstCol, lastCol, sheet.SheetName, 8U, 9U));
             uint depth = (uint)Depth(columns);
             SortedDictionary<(uint, uint), Cell> headerCells = new SortedDictionary<(uint, uint), Cell>();
             MergeCells mergeCells = new MergeCells();
@@ -105,7 +140,38 @@ namespace Norvano.GARMETRO.DocumentGenerator
             worksheet.Append(sheetData);
             if (mergeCells.HasChildren)
                 worksheet.Append(mergeCells);
+            if (logo != null)
+                worksheet.Append(AddLogo(worksheetPart, logo));
             worksheetPart.Worksheet = worksheet;
+        }
+
+        /// <summary>
+        /// Adds a drawing with the base64 PNG logo at its own size, anchored at StartingRow and
+        /// StartingColumn, and returns the worksheet's reference to it.
+        /// </summary>
+        private Drawing AddLogo(WorksheetPart worksheetPart, string logo)
+        {
+            DrawingsPart drawingsPart = worksheetPart.AddNewPart<DrawingsPart>();
+            ImagePart imagePart = drawingsPart.AddImagePart(ImagePartType.Png);
+            byte[] size = new byte[8];
+            using (Stream stream = GetBinaryDataStream(logo))
+            {
+                imagePart.FeedData(stream);
+                // A PNG holds its width and height in pixels, big-endian, at bytes 16 to 23.
+                stream.Position = 16;
+                stream.Read(size, 0, 8);
+            }
+            // At 96 dpi a pixel is 9525 EMU.
+            Xdr.Extent extent = new Xdr.Extent { Cx = BinaryPrimitives.ReadUInt32BigEndian(size) * 9525L, Cy = BinaryPrimitives.ReadUInt32BigEndian(size.AsSpan(4)) * 9525L };
+            drawingsPart.WorksheetDrawing = new Xdr.WorksheetDrawing(new Xdr.OneCellAnchor(
+                new Xdr.FromMarker(new Xdr.ColumnId((mySheetView.StartingColumn - 1).ToString()), new Xdr.ColumnOffset("0"), new Xdr.RowId((mySheetView.StartingRow - 1).ToString()), new Xdr.RowOffset("0")),
+                extent,
+                new Xdr.Picture(
+                    new Xdr.NonVisualPictureProperties(new Xdr.NonVisualDrawingProperties { Id = 2U, Name = "Logo" }, new Xdr.NonVisualPictureDrawingProperties()),
+                    new Xdr.BlipFill(new D.Blip { Embed = drawingsPart.GetIdOfPart(imagePart) }, new D.Stretch(new D.FillRectangle())),
+                    new Xdr.ShapeProperties(new D.PresetGeometry(new D.AdjustValueList()) { Preset = D.ShapeTypeValues.Rectangle })),
+                new Xdr.ClientData()));
+            return new Drawing { Id = worksheetPart.GetIdOfPart(drawingsPart) };
         }
 
         /// <summary>

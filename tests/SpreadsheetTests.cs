@@ -7,6 +7,7 @@ using DocumentFormat.OpenXml.Spreadsheet;
 using DocumentFormat.OpenXml.Validation;
 using Npgsql;
 using Xunit;
+using Xdr = DocumentFormat.OpenXml.Drawing.Spreadsheet;
 
 namespace Norvano.GARMETRO.DocumentGenerator.Tests
 {
@@ -20,6 +21,31 @@ namespace Norvano.GARMETRO.DocumentGenerator.Tests
             ?? "Host=127.0.0.1;Username=garmetro;Password=garmetro;Database=garmetro";
 
         private const string Args = "(OUInstance int, DocNo text, DueDate timestamp, RunNo text, SrcComp text, BatchId text, UserId text)";
+        private const string Logo = "iVBORw0KGgoAAAANSUhEUgAAACAAAAAQCAIAAAD4YuoOAAAALElEQVR42mOQ96uEo08bTeCIWuIMoxYQtIAWhiKLj1pA2ILRZDqaD0YtqAQAzpO9H1EJHHgAAAAASUVORK5CYII=";
+
+        public SpreadsheetTests()
+        {
+            Execute($@"
+                delete from RptSheet where RptType like 'TEST_%';
+                delete from RptColumn where RptCode like 'test_%';
+                delete from OU where OUInstance in (71, 72);
+                insert into OU (OUInstance, OUName, Logo) values (71, 'Test Co', '{Logo}'), (72, 'Plain Co', null);
+                insert into RptSheet (RptType, RptCode, SheetId, SheetName) values
+                    ('TEST_BASIC', 'test_stock', 2, 'Stock'), ('TEST_BASIC', 'test_sales', 1, 'Sales'),
+                    ('TEST_MISSING', 'test_missing', 1, 'Missing');
+                insert into RptColumn (RptCode, ColId, ParentId, SeqNo, ColName, ColDesc, ColType, VisibleLength) values
+                    ('test_sales', 'item', '', 1, 'ItemCode', 'Item', 'T', 14),
+                    ('test_sales', 'sold', '', 2, '', 'Sold', 'T', 12),
+                    ('test_sales', 'qty', 'sold', 3, 'Qty', 'Quantity', 'N', 10),
+                    ('test_sales', 'amount', 'sold', 4, 'Amount', 'Amount', 'N', 16),
+                    ('test_stock', 'onhand', '', 1, 'OnHand', 'On hand', 'N', 12),
+                    ('test_stock', 'item', '', 2, 'ItemCode', 'Item', 'T', 14),
+                    ('test_missing', 'item', '', 1, 'ItemCode', 'Item', 'T', 14);
+                create or replace function test_sales{Args} returns table (ItemCode text, Qty int, Amount numeric)
+                    language sql as $$ values (DocNo, OUInstance, 1234.50), ('B-200', 1, null) $$;
+                create or replace function test_stock{Args} returns table (ItemCode text, OnHand numeric)
+                    language sql as $$ values ('A-100', 40.5) $$;");
+        }
 
         private static void Execute(string sql)
         {
@@ -67,23 +93,6 @@ namespace Norvano.GARMETRO.DocumentGenerator.Tests
         [Fact]
         public void WritesSheetsHeaderAndDetailRows()
         {
-            Execute($@"
-                delete from RptSheet where RptType = 'TEST_BASIC';
-                delete from RptColumn where RptCode in ('test_sales', 'test_stock');
-                insert into RptSheet (RptType, RptCode, SheetId, SheetName) values
-                    ('TEST_BASIC', 'test_stock', 2, 'Stock'), ('TEST_BASIC', 'test_sales', 1, 'Sales');
-                insert into RptColumn (RptCode, ColId, ParentId, SeqNo, ColName, ColDesc, ColType, VisibleLength) values
-                    ('test_sales', 'item', '', 1, 'ItemCode', 'Item', 'T', 14),
-                    ('test_sales', 'sold', '', 2, '', 'Sold', 'T', 12),
-                    ('test_sales', 'qty', 'sold', 3, 'Qty', 'Quantity', 'N', 10),
-                    ('test_sales', 'amount', 'sold', 4, 'Amount', 'Amount', 'N', 16),
-                    ('test_stock', 'onhand', '', 1, 'OnHand', 'On hand', 'N', 12),
-                    ('test_stock', 'item', '', 2, 'ItemCode', 'Item', 'T', 14);
-                create or replace function test_sales{Args} returns table (ItemCode text, Qty int, Amount numeric)
-                    language sql as $$ values (DocNo, OUInstance, 1234.50), ('B-200', 1, null) $$;
-                create or replace function test_stock{Args} returns table (ItemCode text, OnHand numeric)
-                    language sql as $$ values ('A-100', 40.5) $$;");
-
             using (SpreadsheetDocument document = CreatePackage(new Spreadsheet.Input { RptType = "TEST_BASIC", OUInstance = 7, DocNo = "A-100" }))
             {
                 Assert.Equal("", string.Join("\n", new OpenXmlValidator().Validate(document).Select(e => e.Description)));
@@ -91,30 +100,77 @@ namespace Norvano.GARMETRO.DocumentGenerator.Tests
 
                 Worksheet sales = Sheet(document, "Sales");
                 Dictionary<string, Cell> cells = Cells(sales);
-                AssertCell(cells, "B2", "Sales", 8);
-                AssertCell(cells, "D2", null, 9);
-                AssertCell(cells, "B3", "Item", 11);
-                AssertCell(cells, "C3", "Sold", 10);
-                AssertCell(cells, "D3", null, 12);
-                AssertCell(cells, "C4", "Quantity", 11);
-                AssertCell(cells, "D4", "Amount", 12);
-                Assert.Equal(new[] { "B3:B4", "C3:D3" }, Merges(sales));
-                AssertCell(cells, "B5", "A-100", 3);
-                AssertCell(cells, "C5", "7", 13);
-                AssertCell(cells, "D5", "1234.50", 13);
-                Assert.Equal(CellValues.Number, cells["D5"].DataType.Value);
-                AssertCell(cells, "D6", null, 13);
+                AssertCell(cells, "B3", "Sales", 8);
+                AssertCell(cells, "D3", null, 9);
+                AssertCell(cells, "B4", "Item", 11);
+                AssertCell(cells, "C4", "Sold", 10);
+                AssertCell(cells, "D4", null, 12);
+                AssertCell(cells, "C5", "Quantity", 11);
+                AssertCell(cells, "D5", "Amount", 12);
+                Assert.Equal(new[] { "B4:B5", "C4:D4" }, Merges(sales));
+                AssertCell(cells, "B6", "A-100", 3);
+                AssertCell(cells, "C6", "7", 13);
+                AssertCell(cells, "D6", "1234.50", 13);
+                Assert.Equal(CellValues.Number, cells["D6"].DataType.Value);
+                AssertCell(cells, "D7", null, 13);
                 Assert.Equal(new double[] { 14, 10, 16 }, sales.Descendants<Column>().Select(c => c.Width.Value));
 
                 Worksheet stock = Sheet(document, "Stock");
                 cells = Cells(stock);
-                AssertCell(cells, "B3", "On hand", 11);
-                AssertCell(cells, "C3", "Item", 12);
-                AssertCell(cells, "B4", "40.5", 14);
-                AssertCell(cells, "C4", "A-100", 4);
+                AssertCell(cells, "B4", "On hand", 11);
+                AssertCell(cells, "C4", "Item", 12);
+                AssertCell(cells, "B5", "40.5", 14);
+                AssertCell(cells, "C5", "A-100", 4);
                 Assert.Empty(Merges(stock));
-                Assert.Equal(4U, stock.Descendants<Row>().Last().RowIndex.Value);
+                Assert.Equal(5U, stock.Descendants<Row>().Last().RowIndex.Value);
             }
+        }
+
+        [Fact]
+        public void WritesCompanyRowAndLogo()
+        {
+            using (SpreadsheetDocument document = CreatePackage(new Spreadsheet.Input { RptType = "TEST_BASIC", OUInstance = 71 }))
+            {
+                Assert.Equal("", string.Join("\n", new OpenXmlValidator().Validate(document).Select(e => e.Description)));
+                Worksheet sales = Sheet(document, "Sales");
+                Dictionary<string, Cell> cells = Cells(sales);
+                AssertCell(cells, "B2", "Test Co", 5);
+                AssertCell(cells, "D2", null, 5);
+                DrawingsPart drawings = sales.WorksheetPart.DrawingsPart;
+                using (Stream image = drawings.ImageParts.Single().GetStream())
+                using (MemoryStream bytes = new MemoryStream())
+                {
+                    image.CopyTo(bytes);
+                    Assert.Equal(Convert.FromBase64String(Logo), bytes.ToArray());
+                }
+                Xdr.OneCellAnchor anchor = drawings.WorksheetDrawing.GetFirstChild<Xdr.OneCellAnchor>();
+                Assert.Equal(("1", "1"), (anchor.FromMarker.ColumnId.Text, anchor.FromMarker.RowId.Text));
+                Assert.Equal((32 * 9525L, 16 * 9525L), (anchor.Extent.Cx.Value, anchor.Extent.Cy.Value));
+            }
+            using (SpreadsheetDocument document = CreatePackage(new Spreadsheet.Input { RptType = "TEST_BASIC", OUInstance = 72 }))
+            {
+                Worksheet sales = Sheet(document, "Sales");
+                AssertCell(Cells(sales), "B2", "Plain Co", 5);
+                Assert.Null(sales.WorksheetPart.DrawingsPart);
+            }
+        }
+
+        [Fact]
+        public void LogsTheRunAndItsError()
+        {
+            string logFile = Path.Combine(Path.GetTempPath(), "garmetro-test.log");
+            File.Delete(logFile);
+            CreatePackage(new Spreadsheet.Input { RptType = "TEST_BASIC", OUInstance = 71, DocNo = "D1", UserId = "u1", LogFile = logFile }).Dispose();
+            PostgresException error = Assert.Throws<PostgresException>(() => CreatePackage(new Spreadsheet.Input { RptType = "TEST_MISSING", LogFile = logFile }));
+
+            string[] log = File.ReadAllLines(logFile);
+            Assert.EndsWith(" Start RptType=TEST_BASIC OUInstance=71 DocNo=D1 RunNo= BatchId= UserId=u1", log[0]);
+            Assert.EndsWith(" Sheet Sales written", log[1]);
+            Assert.EndsWith(" Sheet Stock written", log[2]);
+            Assert.EndsWith(" File written: " + Path.Combine(Path.GetTempPath(), "TEST_BASIC.xlsx"), log[3]);
+            Assert.EndsWith(" Start RptType=TEST_MISSING OUInstance=0 DocNo= RunNo= BatchId= UserId=", log[4]);
+            Assert.EndsWith(" Error: " + error.Message + Environment.NewLine, File.ReadAllText(logFile));
+            Assert.Contains("test_missing", error.Message);
         }
     }
 }
