@@ -3,12 +3,15 @@
 -- RunNo text, SrcComp text, BatchId text, UserId text) and returns one row per report line,
 -- with a column named by each RptColumn.ColName of that RptCode.
 
--- The sheets of a report type, written in SheetId order.
+-- The sheets of a report type, written in SheetId order. ColXml, where it is set, gives the header
+-- instead of RptColumn: nested elements whose attributes sn, cn, cd, ct and cnt carry SeqNo,
+-- ColName, ColDesc, ColType and ColNature, a child element being a child column.
 create table if not exists RptSheet (
     RptType text not null,
     RptCode text not null,
     SheetId int not null,
     SheetName text not null,
+    ColXml text,
     primary key (RptType, SheetId)
 );
 

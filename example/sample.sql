@@ -1,5 +1,5 @@
--- A small report type SAMPLE of two sheets, "Sales" with a two-level header and "Stock", for the
--- organisation unit 1, which has a small logo.
+-- A small report type SAMPLE of three sheets for the organisation unit 1, which has a small logo:
+-- "Sales" with a two-level header and "Stock" from RptColumn, "Summary" from an XML layout.
 -- Load it with: PGPASSWORD=garmetro psql -h 127.0.0.1 -U garmetro -d garmetro -f example/sample.sql
 delete from OU where OUInstance = 1;
 delete from RptSheet where RptType = 'SAMPLE';
@@ -11,6 +11,9 @@ insert into OU (OUInstance, OUName, Logo) values
 insert into RptSheet (RptType, RptCode, SheetId, SheetName) values
     ('SAMPLE', 'sample_sales', 1, 'Sales'),
     ('SAMPLE', 'sample_stock', 2, 'Stock');
+insert into RptSheet (RptType, RptCode, SheetId, SheetName, ColXml) values
+    ('SAMPLE', 'sample_summary', 3, 'Summary',
+     '<columns><g sn="1" cn="" cd="Sold" ct="T" cnt=""><c sn="2" cn="Qty" cd="Quantity" ct="N" cnt=""/><c sn="3" cn="Amount" cd="Amount" ct="N" cnt=""/></g><c sn="4" cn="Lines" cd="Lines" ct="N" cnt=""/></columns>');
 
 insert into RptColumn (RptCode, ColId, ParentId, SeqNo, ColName, ColDesc, ColType, VisibleLength) values
     ('sample_sales', 'item', '', 1, 'ItemCode', 'Item', 'T', 14),
@@ -28,4 +31,9 @@ $$;
 create or replace function sample_stock(OUInstance int, DocNo text, DueDate timestamp, RunNo text, SrcComp text, BatchId text, UserId text)
 returns table (ItemCode text, OnHand numeric) language sql as $$
     values ('A-100', 40), ('B-200', 7)
+$$;
+
+create or replace function sample_summary(OUInstance int, DocNo text, DueDate timestamp, RunNo text, SrcComp text, BatchId text, UserId text)
+returns table (Qty numeric, Amount numeric, Lines int) language sql as $$
+    select sum(s.Qty), sum(s.Amount), count(*)::int from sample_sales(OUInstance, DocNo, DueDate, RunNo, SrcComp, BatchId, UserId) s
 $$;

@@ -63,12 +63,12 @@ namespace Norvano.GARMETRO.DocumentGenerator
                         }
                 }
                 List<MySheet> sheets = new List<MySheet>();
-                using (NpgsqlCommand cmd = new NpgsqlCommand("select RptCode, SheetId, SheetName from RptSheet where RptType = @RptType order by SheetId", con))
+                using (NpgsqlCommand cmd = new NpgsqlCommand("select RptCode, SheetId, SheetName, ColXml from RptSheet where RptType = @RptType order by SheetId", con))
                 {
                     cmd.Parameters.AddWithValue("RptType", input.RptType);
                     using (NpgsqlDataReader reader = cmd.ExecuteReader())
                         while (reader.Read())
-                            sheets.Add(new MySheet { RptCode = reader.GetString(0), SheetId = reader.GetInt32(1), SheetName = reader.GetString(2) });
+                            sheets.Add(new MySheet { RptCode = reader.GetString(0), SheetId = reader.GetInt32(1), SheetName = reader.GetString(2), ColXml = reader.IsDBNull(3) ? null : reader.GetString(3) });
                 }
                 using (SpreadsheetDocument document = SpreadsheetDocument.Create(Path.Combine(input.FilePath, input.FileName), SpreadsheetDocumentType.Workbook))
                 {
@@ -96,21 +96,36 @@ namespace Norvano.GARMETRO.DocumentGenerator
         }
 
         /// <summary>
-        /// Writes the company row, the title row, the column header and one row per row of the
-        /// report function, starting at StartingRow and StartingColumn, and the logo where it is set.
+        /// Writes the company row, the title row, the column header (from the sheet's ColXml where it
+        /// is set, else from RptColumn) and one row per row of the report function, starting at
+        /// StartingRow and StartingColumn, and the logo where it is set.
         /// </summary>
         private void WriteSheet(NpgsqlConnection con, Input input, MySheet sheet, WorksheetPart worksheetPart, string logo)
         {
-            DataTable dt = new DataTable();
-            using (NpgsqlCommand cmd = new NpgsqlCommand("select ColId, ParentId, SeqNo, ColName, ColDesc, ColType, ColNature, VisibleLength from RptColumn where RptCode = @RptCode order by SeqNo", con))
-            {
-                cmd.Parameters.AddWithValue("RptCode", sheet.RptCode);
-                using (NpgsqlDataReader reader = cmd.ExecuteReader())
-                    dt.Load(reader);
-            }
             uint ColsCount = 0;
             ColList.Clear();
-            List<ColumnList> columns = GetColumnListByDataTable(dt, ref ColsCount);
+            List<ColumnList> columns;
+            if (sheet.ColXml != null)
+            {
+                XmlDocument layout = new XmlDocument();
+                layout.LoadXml(sheet.ColXml);
+                uint sr = mySheetView.StartingColumn - 1;
+                columns = GetColumnListByXML(layout.DocumentElement.ChildNodes, ref sr, 0);
+                sr = mySheetView.StartingColumn - 1;
+                updateRange(columns, ref sr);
+                ColsCount = (uint)ColList.Count;
+            }
+            else
+            {
+                DataTable dt = new DataTable();
+                using (NpgsqlCommand cmd = new NpgsqlCommand("select ColId, ParentId, SeqNo, ColName, ColDesc, ColType, ColNature, VisibleLength from RptColumn where RptCode = @RptCode order by SeqNo", con))
+                {
+                    cmd.Parameters.AddWithValue("RptCode", sheet.RptCode);
+                    using (NpgsqlDataReader reader = cmd.ExecuteReader())
+                        dt.Load(reader);
+                }
+                columns = GetColumnListByDataTable(dt, ref ColsCount);
+            }
             uint firstCol = mySheetView.StartingColumn, lastCol = firstCol + ColsCount - 1, row = mySheetView.StartingRow;
 
             SheetData sheetData = new SheetData(TextRow(row++, firstCol, lastCol, input.OUName, 5U, 5U), TextRow(row++, firstCol, lastCol, sheet.SheetName, 8U, 9U));
@@ -360,9 +375,9 @@ namespace Norvano.GARMETRO.DocumentGenerator
         {
             int nxtlevel = Level+1;
             List<ColumnList> lst = new List<ColumnList>();
-            List<ColumnList> lst2 = new List<ColumnList>();
             foreach (XmlNode node in childNodes)
             {
+                List<ColumnList> lst2 = new List<ColumnList>();
                 if (node.HasChildNodes)
                 {
                     lst2 = GetColumnListByXML(node.ChildNodes, ref sr,nxtlevel);
@@ -400,6 +415,8 @@ namespace Norvano.GARMETRO.DocumentGenerator
             public string RptCode { get; internal set; }
             public int SheetId { get; internal set; }
             public string SheetName { get; internal set; }
+            /// <summary>An XML header layout read by GetColumnListByXML; null takes the header from RptColumn.</summary>
+            public string ColXml { get; internal set; }
         }
 
         /// <summary> Transfer input parameters</summary>

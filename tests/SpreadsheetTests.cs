@@ -33,6 +33,8 @@ namespace Norvano.GARMETRO.DocumentGenerator.Tests
                 insert into RptSheet (RptType, RptCode, SheetId, SheetName) values
                     ('TEST_BASIC', 'test_stock', 2, 'Stock'), ('TEST_BASIC', 'test_sales', 1, 'Sales'),
                     ('TEST_MISSING', 'test_missing', 1, 'Missing');
+                insert into RptSheet (RptType, RptCode, SheetId, SheetName, ColXml) values ('TEST_XML', 'test_xml', 1, 'Layout',
+                    '<r><g sn=""1"" cn="""" cd=""Group"" ct=""T"" cnt=""""><a sn=""2"" cn=""A"" cd=""Alpha"" ct=""N"" cnt=""""/><b sn=""3"" cn=""B"" cd=""Beta"" ct=""T"" cnt=""""/></g><c sn=""4"" cn=""C"" cd=""Single"" ct=""T"" cnt=""""/></r>');
                 insert into RptColumn (RptCode, ColId, ParentId, SeqNo, ColName, ColDesc, ColType, VisibleLength) values
                     ('test_sales', 'item', '', 1, 'ItemCode', 'Item', 'T', 14),
                     ('test_sales', 'sold', '', 2, '', 'Sold', 'T', 12),
@@ -44,7 +46,9 @@ namespace Norvano.GARMETRO.DocumentGenerator.Tests
                 create or replace function test_sales{Args} returns table (ItemCode text, Qty int, Amount numeric)
                     language sql as $$ values (DocNo, OUInstance, 1234.50), ('B-200', 1, null) $$;
                 create or replace function test_stock{Args} returns table (ItemCode text, OnHand numeric)
-                    language sql as $$ values ('A-100', 40.5) $$;");
+                    language sql as $$ values ('A-100', 40.5) $$;
+                create or replace function test_xml{Args} returns table (A int, B text, C text)
+                    language sql as $$ values (1, 'b', 'c') $$;");
         }
 
         private static void Execute(string sql)
@@ -171,6 +175,27 @@ namespace Norvano.GARMETRO.DocumentGenerator.Tests
             Assert.EndsWith(" Start RptType=TEST_MISSING OUInstance=0 DocNo= RunNo= BatchId= UserId=", log[4]);
             Assert.EndsWith(" Error: " + error.Message + Environment.NewLine, File.ReadAllText(logFile));
             Assert.Contains("test_missing", error.Message);
+        }
+
+        [Fact]
+        public void TakesTheHeaderFromColXml()
+        {
+            using (SpreadsheetDocument document = CreatePackage(new Spreadsheet.Input { RptType = "TEST_XML" }))
+            {
+                Assert.Equal("", string.Join("\n", new OpenXmlValidator().Validate(document).Select(e => e.Description)));
+                Worksheet layout = Sheet(document, "Layout");
+                Dictionary<string, Cell> cells = Cells(layout);
+                AssertCell(cells, "B4", "Group", 10);
+                AssertCell(cells, "D4", "Single", 12);
+                AssertCell(cells, "B5", "Alpha", 11);
+                AssertCell(cells, "C5", "Beta", 11);
+                Assert.Equal(new[] { "B4:C4", "D4:D5" }, Merges(layout));
+                AssertCell(cells, "B6", "1", 14);
+                AssertCell(cells, "C6", "b", 3);
+                AssertCell(cells, "D6", "c", 4);
+                Assert.Equal(new[] { "B", "C", "D" }, cells.Keys.Select(r => r.Substring(0, 1)).Distinct().OrderBy(c => c));
+                Assert.Empty(layout.Descendants<Column>());
+            }
         }
     }
 }
