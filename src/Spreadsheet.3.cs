@@ -194,7 +194,7 @@ namespace Norvano.GARMETRO.DocumentGenerator
         /// node is merged across its columns, and a leaf above lastRow down to lastRow. Group cells
         /// take cell format 10, leaf cells 11, and the last column 12.
         /// </summary>
-        private void AddHeader(List<ColumnList> nodes, uint row, uint lastRow, uint lastCol, SortedDictionary<(uint, uint), Cell> cells, MergeCells mergeCells)
+        private static void AddHeader(List<ColumnList> nodes, uint row, uint lastRow, uint lastCol, SortedDictionary<(uint, uint), Cell> cells, MergeCells mergeCells)
         {
             foreach (ColumnList node in nodes)
             {

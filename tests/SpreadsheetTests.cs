@@ -26,8 +26,8 @@ namespace Norvano.GARMETRO.DocumentGenerator.Tests
         public SpreadsheetTests()
         {
             Execute($@"
-                delete from RptSheet where RptType like 'TEST_%';
-                delete from RptColumn where RptCode like 'test_%';
+                delete from RptSheet where RptType in ('TEST_BASIC', 'TEST_MISSING', 'TEST_XML');
+                delete from RptColumn where RptCode in ('test_sales', 'test_stock', 'test_missing');
                 delete from OU where OUInstance in (71, 72);
                 insert into OU (OUInstance, OUName, Logo) values (71, 'Test Co', '{Logo}'), (72, 'Plain Co', null);
                 insert into RptSheet (RptType, RptCode, SheetId, SheetName) values
