@@ -16,16 +16,12 @@ namespace Norvano.GARMETRO.DocumentGenerator {
         private void GenerateThemePart1Content(ThemePart themePart1) {
             DocumentFormat.OpenXml.Drawing.Theme theme1 = new DocumentFormat.OpenXml.Drawing.Theme();
             theme1.Name = "Office Theme";
-            // theme2 refers to the same object as theme1, so changes made through either name
-            // affect the same element.
-            DocumentFormat.OpenXml.Drawing.Theme theme2 = theme1;
             // Declares the DrawingML namespace with the prefix a on the root element, where every
             // descendant element can use it.
-            theme2.AddNamespaceDeclaration("a", "http://schemas.openxmlformats.org/drawingml/2006/main");
+            theme1.AddNamespaceDeclaration("a", "http://schemas.openxmlformats.org/drawingml/2006/main");
             DocumentFormat.OpenXml.Drawing.ThemeElements themeElements1 = new DocumentFormat.OpenXml.Drawing.ThemeElements();
             DocumentFormat.OpenXml.Drawing.ColorScheme colorScheme1 = new DocumentFormat.OpenXml.Drawing.ColorScheme();
             colorScheme1.Name = "Office";
-            DocumentFormat.OpenXml.Drawing.ColorScheme colorScheme2 = colorScheme1;
             
             DocumentFormat.OpenXml.Drawing.Dark1Color dark1Color1 = new DocumentFormat.OpenXml.Drawing.Dark1Color();
             
@@ -34,8 +30,7 @@ namespace Norvano.GARMETRO.DocumentGenerator {
             DocumentFormat.OpenXml.Drawing.SystemColor systemColor1 = new DocumentFormat.OpenXml.Drawing.SystemColor();
             systemColor1.Val = DocumentFormat.OpenXml.Drawing.SystemColorValues.WindowText;
             systemColor1.LastColor = "000000";
-            DocumentFormat.OpenXml.Drawing.SystemColor systemColor2 = systemColor1;
-            dark1Color1.Append(systemColor2);
+            dark1Color1.Append(systemColor1);
             
             DocumentFormat.OpenXml.Drawing.Light1Color light1Color1 = new DocumentFormat.OpenXml.Drawing.Light1Color();
             
@@ -43,8 +38,7 @@ namespace Norvano.GARMETRO.DocumentGenerator {
             DocumentFormat.OpenXml.Drawing.SystemColor systemColor3 = new DocumentFormat.OpenXml.Drawing.SystemColor();
             systemColor3.Val = DocumentFormat.OpenXml.Drawing.SystemColorValues.Window;
             systemColor3.LastColor = "FFFFFF";
-            DocumentFormat.OpenXml.Drawing.SystemColor systemColor4 = systemColor3;
-            light1Color1.Append(systemColor4);
+            light1Color1.Append(systemColor3);
             
             DocumentFormat.OpenXml.Drawing.Dark2Color dark2Color1 = new DocumentFormat.OpenXml.Drawing.Dark2Color();
             
@@ -52,91 +46,80 @@ namespace Norvano.GARMETRO.DocumentGenerator {
             // Explicit colours are six hexadecimal digits, RRGGBB, with no leading '#'. Unlike
             // Dark 1 and Light 1, they stay the same whatever the system palette is.
             rgbColorModelHex1.Val = "44546A";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex2 = rgbColorModelHex1;
-            dark2Color1.Append(rgbColorModelHex2);
+            dark2Color1.Append(rgbColorModelHex1);
             
             DocumentFormat.OpenXml.Drawing.Light2Color light2Color1 = new DocumentFormat.OpenXml.Drawing.Light2Color();
             
             DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex3 = new DocumentFormat.OpenXml.Drawing.RgbColorModelHex();
             rgbColorModelHex3.Val = "E7E6E6";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex4 = rgbColorModelHex3;
-            light2Color1.Append(rgbColorModelHex4);
+            light2Color1.Append(rgbColorModelHex3);
             
             DocumentFormat.OpenXml.Drawing.Accent1Color accent1Color1 = new DocumentFormat.OpenXml.Drawing.Accent1Color();
             
             DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex5 = new DocumentFormat.OpenXml.Drawing.RgbColorModelHex();
             rgbColorModelHex5.Val = "5B9BD5";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex6 = rgbColorModelHex5;
-            accent1Color1.Append(rgbColorModelHex6);
+            accent1Color1.Append(rgbColorModelHex5);
             
             DocumentFormat.OpenXml.Drawing.Accent2Color accent2Color1 = new DocumentFormat.OpenXml.Drawing.Accent2Color();
             
             DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex7 = new DocumentFormat.OpenXml.Drawing.RgbColorModelHex();
             rgbColorModelHex7.Val = "ED7D31";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex8 = rgbColorModelHex7;
-            accent2Color1.Append(rgbColorModelHex8);
+            accent2Color1.Append(rgbColorModelHex7);
             
             DocumentFormat.OpenXml.Drawing.Accent3Color accent3Color1 = new DocumentFormat.OpenXml.Drawing.Accent3Color();
             
             DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex9 = new DocumentFormat.OpenXml.Drawing.RgbColorModelHex();
             rgbColorModelHex9.Val = "A5A5A5";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex10 = rgbColorModelHex9;
-            accent3Color1.Append(rgbColorModelHex10);
+            accent3Color1.Append(rgbColorModelHex9);
             
             DocumentFormat.OpenXml.Drawing.Accent4Color accent4Color1 = new DocumentFormat.OpenXml.Drawing.Accent4Color();
             
             DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex11 = new DocumentFormat.OpenXml.Drawing.RgbColorModelHex();
             rgbColorModelHex11.Val = "FFC000";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex12 = rgbColorModelHex11;
-            accent4Color1.Append(rgbColorModelHex12);
+            accent4Color1.Append(rgbColorModelHex11);
             
             DocumentFormat.OpenXml.Drawing.Accent5Color accent5Color1 = new DocumentFormat.OpenXml.Drawing.Accent5Color();
             
             DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex13 = new DocumentFormat.OpenXml.Drawing.RgbColorModelHex();
             rgbColorModelHex13.Val = "4472C4";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex14 = rgbColorModelHex13;
-            accent5Color1.Append(rgbColorModelHex14);
+            accent5Color1.Append(rgbColorModelHex13);
             
             DocumentFormat.OpenXml.Drawing.Accent6Color accent6Color1 = new DocumentFormat.OpenXml.Drawing.Accent6Color();
             
             DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex15 = new DocumentFormat.OpenXml.Drawing.RgbColorModelHex();
             rgbColorModelHex15.Val = "70AD47";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex16 = rgbColorModelHex15;
-            accent6Color1.Append(rgbColorModelHex16);
+            accent6Color1.Append(rgbColorModelHex15);
             
             // hlink and folHlink are the colours for unvisited and visited hyperlinks.
             DocumentFormat.OpenXml.Drawing.Hyperlink hyperlink1 = new DocumentFormat.OpenXml.Drawing.Hyperlink();
             
             DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex17 = new DocumentFormat.OpenXml.Drawing.RgbColorModelHex();
             rgbColorModelHex17.Val = "0563C1";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex18 = rgbColorModelHex17;
-            hyperlink1.Append(rgbColorModelHex18);
+            hyperlink1.Append(rgbColorModelHex17);
             
             DocumentFormat.OpenXml.Drawing.FollowedHyperlinkColor followedHyperlinkColor1 = new DocumentFormat.OpenXml.Drawing.FollowedHyperlinkColor();
             
             DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex19 = new DocumentFormat.OpenXml.Drawing.RgbColorModelHex();
             rgbColorModelHex19.Val = "954F72";
-            DocumentFormat.OpenXml.Drawing.RgbColorModelHex rgbColorModelHex20 = rgbColorModelHex19;
-            followedHyperlinkColor1.Append(rgbColorModelHex20);
+            followedHyperlinkColor1.Append(rgbColorModelHex19);
             // The schema fixes the order of the colour scheme children: dk1, lt1, dk2, lt2,
             // accent1 to accent6, hlink, folHlink. If they are appended in another order or one is
             // left out, the theme part fails schema validation.
-            colorScheme2.Append(dark1Color1);
-            colorScheme2.Append(light1Color1);
-            colorScheme2.Append(dark2Color1);
-            colorScheme2.Append(light2Color1);
-            colorScheme2.Append(accent1Color1);
-            colorScheme2.Append(accent2Color1);
-            colorScheme2.Append(accent3Color1);
-            colorScheme2.Append(accent4Color1);
-            colorScheme2.Append(accent5Color1);
-            colorScheme2.Append(accent6Color1);
-            colorScheme2.Append(hyperlink1);
-            colorScheme2.Append(followedHyperlinkColor1);
+            colorScheme1.Append(dark1Color1);
+            colorScheme1.Append(light1Color1);
+            colorScheme1.Append(dark2Color1);
+            colorScheme1.Append(light2Color1);
+            colorScheme1.Append(accent1Color1);
+            colorScheme1.Append(accent2Color1);
+            colorScheme1.Append(accent3Color1);
+            colorScheme1.Append(accent4Color1);
+            colorScheme1.Append(accent5Color1);
+            colorScheme1.Append(accent6Color1);
+            colorScheme1.Append(hyperlink1);
+            colorScheme1.Append(followedHyperlinkColor1);
             
             DocumentFormat.OpenXml.Drawing.FontScheme fontScheme1 = new DocumentFormat.OpenXml.Drawing.FontScheme();
             fontScheme1.Name = "Office";
-            DocumentFormat.OpenXml.Drawing.FontScheme fontScheme2 = fontScheme1;
             
             DocumentFormat.OpenXml.Drawing.MajorFont majorFont1 = new DocumentFormat.OpenXml.Drawing.MajorFont();
             
@@ -145,202 +128,169 @@ namespace Norvano.GARMETRO.DocumentGenerator {
             DocumentFormat.OpenXml.Drawing.LatinFont latinFont1 = new DocumentFormat.OpenXml.Drawing.LatinFont();
             latinFont1.Typeface = "Calibri Light";
             latinFont1.Panose = "020F0302020204030204";
-            DocumentFormat.OpenXml.Drawing.LatinFont latinFont2 = latinFont1;
             
             DocumentFormat.OpenXml.Drawing.EastAsianFont eastAsianFont1 = new DocumentFormat.OpenXml.Drawing.EastAsianFont();
             eastAsianFont1.Typeface = "";
-            DocumentFormat.OpenXml.Drawing.EastAsianFont eastAsianFont2 = eastAsianFont1;
             
             DocumentFormat.OpenXml.Drawing.ComplexScriptFont complexScriptFont1 = new DocumentFormat.OpenXml.Drawing.ComplexScriptFont();
             complexScriptFont1.Typeface = "";
-            DocumentFormat.OpenXml.Drawing.ComplexScriptFont complexScriptFont2 = complexScriptFont1;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont1 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             // Script takes a four-letter script code. Each supplemental entry names the heading
             // typeface for text in that script.
             supplementalFont1.Script = "Jpan";
             supplementalFont1.Typeface = "ＭＳ Ｐゴシック";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont2 = supplementalFont1;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont3 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont3.Script = "Hang";
             supplementalFont3.Typeface = "맑은 고딕";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont4 = supplementalFont3;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont5 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont5.Script = "Hans";
             supplementalFont5.Typeface = "宋体";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont6 = supplementalFont5;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont7 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont7.Script = "Hant";
             supplementalFont7.Typeface = "新細明體";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont8 = supplementalFont7;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont9 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont9.Script = "Arab";
             supplementalFont9.Typeface = "Times New Roman";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont10 = supplementalFont9;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont11 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont11.Script = "Hebr";
             supplementalFont11.Typeface = "Times New Roman";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont12 = supplementalFont11;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont13 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont13.Script = "Thai";
             supplementalFont13.Typeface = "Tahoma";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont14 = supplementalFont13;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont15 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont15.Script = "Ethi";
             supplementalFont15.Typeface = "Nyala";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont16 = supplementalFont15;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont17 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont17.Script = "Beng";
             supplementalFont17.Typeface = "Vrinda";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont18 = supplementalFont17;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont19 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont19.Script = "Gujr";
             supplementalFont19.Typeface = "Shruti";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont20 = supplementalFont19;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont21 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont21.Script = "Khmr";
             supplementalFont21.Typeface = "MoolBoran";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont22 = supplementalFont21;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont23 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont23.Script = "Knda";
             supplementalFont23.Typeface = "Tunga";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont24 = supplementalFont23;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont25 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont25.Script = "Guru";
             supplementalFont25.Typeface = "Raavi";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont26 = supplementalFont25;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont27 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont27.Script = "Cans";
             supplementalFont27.Typeface = "Euphemia";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont28 = supplementalFont27;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont29 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont29.Script = "Cher";
             supplementalFont29.Typeface = "Plantagenet Cherokee";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont30 = supplementalFont29;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont31 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont31.Script = "Yiii";
             supplementalFont31.Typeface = "Microsoft Yi Baiti";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont32 = supplementalFont31;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont33 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont33.Script = "Tibt";
             supplementalFont33.Typeface = "Microsoft Himalaya";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont34 = supplementalFont33;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont35 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont35.Script = "Thaa";
             supplementalFont35.Typeface = "MV Boli";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont36 = supplementalFont35;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont37 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont37.Script = "Deva";
             supplementalFont37.Typeface = "Mangal";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont38 = supplementalFont37;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont39 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont39.Script = "Telu";
             supplementalFont39.Typeface = "Gautami";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont40 = supplementalFont39;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont41 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont41.Script = "Taml";
             supplementalFont41.Typeface = "Latha";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont42 = supplementalFont41;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont43 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont43.Script = "Syrc";
             supplementalFont43.Typeface = "Estrangelo Edessa";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont44 = supplementalFont43;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont45 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont45.Script = "Orya";
             supplementalFont45.Typeface = "Kalinga";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont46 = supplementalFont45;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont47 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont47.Script = "Mlym";
             supplementalFont47.Typeface = "Kartika";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont48 = supplementalFont47;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont49 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont49.Script = "Laoo";
             supplementalFont49.Typeface = "DokChampa";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont50 = supplementalFont49;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont51 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont51.Script = "Sinh";
             supplementalFont51.Typeface = "Iskoola Pota";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont52 = supplementalFont51;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont53 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont53.Script = "Mong";
             supplementalFont53.Typeface = "Mongolian Baiti";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont54 = supplementalFont53;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont55 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont55.Script = "Viet";
             supplementalFont55.Typeface = "Times New Roman";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont56 = supplementalFont55;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont57 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont57.Script = "Uigh";
             supplementalFont57.Typeface = "Microsoft Uighur";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont58 = supplementalFont57;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont59 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont59.Script = "Geor";
             supplementalFont59.Typeface = "Sylfaen";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont60 = supplementalFont59;
             // Inside a font collection, latin, ea and cs must come before the supplemental fonts.
             // The schema rejects any other order.
-            majorFont1.Append(latinFont2);
-            majorFont1.Append(eastAsianFont2);
-            majorFont1.Append(complexScriptFont2);
-            majorFont1.Append(supplementalFont2);
-            majorFont1.Append(supplementalFont4);
-            majorFont1.Append(supplementalFont6);
-            majorFont1.Append(supplementalFont8);
-            majorFont1.Append(supplementalFont10);
-            majorFont1.Append(supplementalFont12);
-            majorFont1.Append(supplementalFont14);
-            majorFont1.Append(supplementalFont16);
-            majorFont1.Append(supplementalFont18);
-            majorFont1.Append(supplementalFont20);
-            majorFont1.Append(supplementalFont22);
-            majorFont1.Append(supplementalFont24);
-            majorFont1.Append(supplementalFont26);
-            majorFont1.Append(supplementalFont28);
-            majorFont1.Append(supplementalFont30);
-            majorFont1.Append(supplementalFont32);
-            majorFont1.Append(supplementalFont34);
-            majorFont1.Append(supplementalFont36);
-            majorFont1.Append(supplementalFont38);
-            majorFont1.Append(supplementalFont40);
-            majorFont1.Append(supplementalFont42);
-            majorFont1.Append(supplementalFont44);
-            majorFont1.Append(supplementalFont46);
-            majorFont1.Append(supplementalFont48);
-            majorFont1.Append(supplementalFont50);
-            majorFont1.Append(supplementalFont52);
-            majorFont1.Append(supplementalFont54);
-            majorFont1.Append(supplementalFont56);
-            majorFont1.Append(supplementalFont58);
-            majorFont1.Append(supplementalFont60);
+            majorFont1.Append(latinFont1);
+            majorFont1.Append(eastAsianFont1);
+            majorFont1.Append(complexScriptFont1);
+            majorFont1.Append(supplementalFont1);
+            majorFont1.Append(supplementalFont3);
+            majorFont1.Append(supplementalFont5);
+            majorFont1.Append(supplementalFont7);
+            majorFont1.Append(supplementalFont9);
+            majorFont1.Append(supplementalFont11);
+            majorFont1.Append(supplementalFont13);
+            majorFont1.Append(supplementalFont15);
+            majorFont1.Append(supplementalFont17);
+            majorFont1.Append(supplementalFont19);
+            majorFont1.Append(supplementalFont21);
+            majorFont1.Append(supplementalFont23);
+            majorFont1.Append(supplementalFont25);
+            majorFont1.Append(supplementalFont27);
+            majorFont1.Append(supplementalFont29);
+            majorFont1.Append(supplementalFont31);
+            majorFont1.Append(supplementalFont33);
+            majorFont1.Append(supplementalFont35);
+            majorFont1.Append(supplementalFont37);
+            majorFont1.Append(supplementalFont39);
+            majorFont1.Append(supplementalFont41);
+            majorFont1.Append(supplementalFont43);
+            majorFont1.Append(supplementalFont45);
+            majorFont1.Append(supplementalFont47);
+            majorFont1.Append(supplementalFont49);
+            majorFont1.Append(supplementalFont51);
+            majorFont1.Append(supplementalFont53);
+            majorFont1.Append(supplementalFont55);
+            majorFont1.Append(supplementalFont57);
+            majorFont1.Append(supplementalFont59);
             
             // Body fonts. Most entries repeat the heading set, with these exceptions: Arab, Hebr
             // and Viet use Arial here but Times New Roman for headings, and Khmr uses DaunPenh
@@ -351,40 +301,32 @@ namespace Norvano.GARMETRO.DocumentGenerator {
             DocumentFormat.OpenXml.Drawing.LatinFont latinFont3 = new DocumentFormat.OpenXml.Drawing.LatinFont();
             latinFont3.Typeface = "Calibri";
             latinFont3.Panose = "020F0502020204030204";
-            DocumentFormat.OpenXml.Drawing.LatinFont latinFont4 = latinFont3;
             
             DocumentFormat.OpenXml.Drawing.EastAsianFont eastAsianFont3 = new DocumentFormat.OpenXml.Drawing.EastAsianFont();
             eastAsianFont3.Typeface = "";
-            DocumentFormat.OpenXml.Drawing.EastAsianFont eastAsianFont4 = eastAsianFont3;
             
             DocumentFormat.OpenXml.Drawing.ComplexScriptFont complexScriptFont3 = new DocumentFormat.OpenXml.Drawing.ComplexScriptFont();
             complexScriptFont3.Typeface = "";
-            DocumentFormat.OpenXml.Drawing.ComplexScriptFont complexScriptFont4 = complexScriptFont3;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont61 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont61.Script = "Jpan";
             supplementalFont61.Typeface = "ＭＳ Ｐゴシック";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont62 = supplementalFont61;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont63 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont63.Script = "Hang";
             supplementalFont63.Typeface = "맑은 고딕";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont64 = supplementalFont63;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont65 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont65.Script = "Hans";
             supplementalFont65.Typeface = "宋体";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont66 = supplementalFont65;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont67 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont67.Script = "Hant";
             supplementalFont67.Typeface = "新細明體";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont68 = supplementalFont67;
             
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont69 = new DocumentFormat.OpenXml.Drawing.SupplementalFont();
             supplementalFont69.Script = "Arab";
             supplementalFont69.Typeface = "Arial";
-            DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont70 = supplementalFont69;
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont71 = new DocumentFormat.OpenXml.Drawing.SupplementalFont() { Script = "Hebr", Typeface = "Arial" };
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont72 = new DocumentFormat.OpenXml.Drawing.SupplementalFont() { Script = "Thai", Typeface = "Tahoma" };
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont73 = new DocumentFormat.OpenXml.Drawing.SupplementalFont() { Script = "Ethi", Typeface = "Nyala" };
@@ -410,14 +352,14 @@ namespace Norvano.GARMETRO.DocumentGenerator {
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont93 = new DocumentFormat.OpenXml.Drawing.SupplementalFont() { Script = "Viet", Typeface = "Arial" };
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont94 = new DocumentFormat.OpenXml.Drawing.SupplementalFont() { Script = "Uigh", Typeface = "Microsoft Uighur" };
             DocumentFormat.OpenXml.Drawing.SupplementalFont supplementalFont95 = new DocumentFormat.OpenXml.Drawing.SupplementalFont() { Script = "Geor", Typeface = "Sylfaen" };
-            minorFont1.Append(latinFont4);
-            minorFont1.Append(eastAsianFont4);
-            minorFont1.Append(complexScriptFont4);
-            minorFont1.Append(supplementalFont62);
-            minorFont1.Append(supplementalFont64);
-            minorFont1.Append(supplementalFont66);
-            minorFont1.Append(supplementalFont68);
-            minorFont1.Append(supplementalFont70);
+            minorFont1.Append(latinFont3);
+            minorFont1.Append(eastAsianFont3);
+            minorFont1.Append(complexScriptFont3);
+            minorFont1.Append(supplementalFont61);
+            minorFont1.Append(supplementalFont63);
+            minorFont1.Append(supplementalFont65);
+            minorFont1.Append(supplementalFont67);
+            minorFont1.Append(supplementalFont69);
             minorFont1.Append(supplementalFont71);
             minorFont1.Append(supplementalFont72);
             minorFont1.Append(supplementalFont73);
@@ -444,8 +386,8 @@ namespace Norvano.GARMETRO.DocumentGenerator {
             minorFont1.Append(supplementalFont94);
             minorFont1.Append(supplementalFont95);
             // The major (heading) font must precede the minor (body) font in the font scheme.
-            fontScheme2.Append(majorFont1);
-            fontScheme2.Append(minorFont1);
+            fontScheme1.Append(majorFont1);
+            fontScheme1.Append(minorFont1);
             DocumentFormat.OpenXml.Drawing.FormatScheme formatScheme1 = new DocumentFormat.OpenXml.Drawing.FormatScheme() { Name = "Office" };
             
             // The fill, line, effect and background lists each need at least three entries. Shapes
@@ -831,12 +773,12 @@ namespace Norvano.GARMETRO.DocumentGenerator {
             formatScheme1.Append(effectStyleList1);
             formatScheme1.Append(backgroundFillStyleList1);
             // themeElements requires the colour, font and format schemes in exactly this order.
-            themeElements1.Append(colorScheme2);
-            themeElements1.Append(fontScheme2);
+            themeElements1.Append(colorScheme1);
+            themeElements1.Append(fontScheme1);
             themeElements1.Append(formatScheme1);
             // themeElements must come before objectDefaults, the extra colour scheme list and the
             // extension list, which are appended after it in that order.
-            theme2.Append(themeElements1);
+            theme1.Append(themeElements1);
             
             // objectDefaults and the extra colour scheme list are written with no children.
             DocumentFormat.OpenXml.Drawing.ObjectDefaults objectDefaults1 = new DocumentFormat.OpenXml.Drawing.ObjectDefaults();
@@ -858,12 +800,12 @@ namespace Norvano.GARMETRO.DocumentGenerator {
             themeFamily1.AddNamespaceDeclaration("thm15", "http://schemas.microsoft.com/office/thememl/2012/main");
             officeStyleSheetExtension1.Append(themeFamily1);
             officeStyleSheetExtensionList1.Append(officeStyleSheetExtension1);
-            theme2.Append(objectDefaults1);
-            theme2.Append(extraColorSchemeList1);
-            theme2.Append(officeStyleSheetExtensionList1);
+            theme1.Append(objectDefaults1);
+            theme1.Append(extraColorSchemeList1);
+            theme1.Append(officeStyleSheetExtensionList1);
             // This assignment makes the tree the part's root element. Nothing built above reaches
             // the part before this line.
-            themePart1.Theme = theme2;
+            themePart1.Theme = theme1;
         }
     }
 }
