@@ -340,28 +340,28 @@ namespace Norvano.GARMETRO.DocumentGenerator
         /// Assigns columns depth-first, left to right, so leaves get consecutive numbers in tree
         /// order. Leaves are also appended to ColList in that same order.
         /// </summary>
-        private void updateRange(List<ColumnList> cls,ref uint sr)
+        private void updateRange(List<ColumnList> columns,ref uint sr)
         {
-            foreach (ColumnList lst in cls)
+            foreach (ColumnList column in columns)
             {
                 // Children must be ranged before the parent, because the parent's span is copied
                 // from its first and last child.
-                updateRange(lst.ChildColumns,ref sr);
-                if (lst.ChildColumns.Count > 0)
+                updateRange(column.ChildColumns,ref sr);
+                if (column.ChildColumns.Count > 0)
                 {
                     // A parent spans from its first child's start to its last child's end. For
                     // example, children on columns 3–4 and 5 give the parent 3–5.
-                    lst.StrRange = lst.ChildColumns.First().StrRange;
-                    lst.EndRange = lst.ChildColumns.Last().EndRange;
+                    column.StrRange = column.ChildColumns.First().StrRange;
+                    column.EndRange = column.ChildColumns.Last().EndRange;
                 }
                 else
                 {
                     // A node with an empty ChildColumns list is treated as a leaf and takes the
                     // next column. ChildColumns must not be null here.
-                    ColList.Add(lst);
+                    ColList.Add(column);
                     sr += 1;
-                    lst.StrRange = sr;
-                    lst.EndRange = sr; 
+                    column.StrRange = sr;
+                    column.EndRange = sr; 
                 }
             }
         }
@@ -377,10 +377,10 @@ namespace Norvano.GARMETRO.DocumentGenerator
             List<ColumnList> lst = new List<ColumnList>();
             foreach (XmlNode node in childNodes)
             {
-                List<ColumnList> lst2 = new List<ColumnList>();
+                List<ColumnList> childColumns = new List<ColumnList>();
                 if (node.HasChildNodes)
                 {
-                    lst2 = GetColumnListByXML(node.ChildNodes, ref sr,nxtlevel);
+                    childColumns = GetColumnListByXML(node.ChildNodes, ref sr,nxtlevel);
                 }
                 else
                 {
@@ -402,7 +402,7 @@ namespace Norvano.GARMETRO.DocumentGenerator
                         ColNature = attrc["cnt"].Value.ToString(),
                         StrRange = sr,
                         EndRange = sr,
-                        ChildColumns = lst2,
+                        ChildColumns = childColumns,
                         Level = nxtlevel
                     });
                 }
