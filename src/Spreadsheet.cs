@@ -288,10 +288,9 @@ namespace Norvano.GARMETRO.DocumentGenerator
         private List<ColumnList> GetColumnListByDataTable(DataTable dt,ref uint ColsCount)
         {
             List<ColumnList> ls = GetTopLevelRows(dt).Select(row => CreateItem(dt, row)).ToList();
-            uint sr = 0;
             // The count starts one before the first column because updateRange increments before
             // assigning. This makes the first leaf land exactly on StartingColumn.
-            sr = mySheetView.StartingColumn - 1; 
+            uint sr = mySheetView.StartingColumn - 1;
             updateRange(ls,ref sr);
             // At this point sr holds the last leaf column, so subtracting 1 gives the number of
             // leaves when StartingColumn is 2.
@@ -395,11 +394,11 @@ namespace Norvano.GARMETRO.DocumentGenerator
                     XmlAttributeCollection attrc = node.Attributes;
                     lst.Add(new ColumnList()
                     {
-                        SeqNo = int.Parse(attrc["sn"].Value.ToString()),
-                        ColName = attrc["cn"].Value.ToString(),
-                        ColDesc = attrc["cd"].Value.ToString(),
-                        ColType = attrc["ct"].Value.ToString(),
-                        ColNature = attrc["cnt"].Value.ToString(),
+                        SeqNo = int.Parse(attrc["sn"].Value),
+                        ColName = attrc["cn"].Value,
+                        ColDesc = attrc["cd"].Value,
+                        ColType = attrc["ct"].Value,
+                        ColNature = attrc["cnt"].Value,
                         StrRange = sr,
                         EndRange = sr,
                         ChildColumns = childColumns,
